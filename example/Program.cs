@@ -34,7 +34,7 @@ internal unsafe static class Program
         ElementGlow glow = new ElementGlow();
         NodeMove move = new NodeMove();
         ElementGlowPtr glowSlot;
-        NativeHandle28 moveSlot;
+        NodeMoveCommandPtr moveSlot;
         *(long*)&glowSlot = (long)GCHandle.ToIntPtr(GCHandle.Alloc(glow));
         *(long*)&moveSlot = (long)GCHandle.ToIntPtr(GCHandle.Alloc(move));
         bool same = Module1.ResolveElementGlowCommand(&glowSlot) == glow && Module1.LookupElementGlowCommand(&glowSlot) == glow

@@ -30,7 +30,7 @@ internal partial class Module1
     /// object stays reachable until the matching Release is called.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIExecuteElementSplitCommand ResolveExecuteElementSplitCommand(NativeHandle04* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIExecuteElementSplitCommand ResolveExecuteElementSplitCommand(ExecuteElementSplitPtr* i)
     {
         // Same 64-bit read as the Release methods. A slot already zeroed by Release makes the
         // conversion on the next line throw instead of returning a stale object.
@@ -46,7 +46,7 @@ internal partial class Module1
     /// target, and neither changes the handle.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIExecuteElementSplitCommand LookupExecuteElementSplitCommand(NativeHandle04* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIExecuteElementSplitCommand LookupExecuteElementSplitCommand(ExecuteElementSplitPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -54,12 +54,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees the handle behind a NativeHandle04 slot and zeroes the slot. A second call on the same
-    /// slot throws at the conversion, because the slot then reads zero.
+    /// Frees the handle behind an ExecuteElementSplitPtr slot and zeroes the slot. A second call on
+    /// the same slot throws at the conversion, because the slot then reads zero.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseExecuteElementSplitPtr(NativeHandle04* i)
+    internal static unsafe void ReleaseExecuteElementSplitPtr(ExecuteElementSplitPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -392,10 +392,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle06 slot to SCAIExportStateCommand. The handle stays allocated.
+    /// Resolves an ExportStatePtr slot to SCAIExportStateCommand. The handle stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIExportStateCommand ResolveExportStateCommand(NativeHandle06* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIExportStateCommand ResolveExportStateCommand(ExportStatePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -406,7 +406,7 @@ internal partial class Module1
     /// Same body as ResolveExportStateCommand.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIExportStateCommand LookupExportStateCommand(NativeHandle06* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIExportStateCommand LookupExportStateCommand(ExportStatePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -414,11 +414,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle06 slot.
+    /// Frees and zeroes an ExportStatePtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseExportStatePtr(NativeHandle06* i)
+    internal static unsafe void ReleaseExportStatePtr(ExportStatePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -427,10 +427,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle16 slot to SCAIMeshGrowCommand. The handle stays allocated.
+    /// Resolves a MeshGrowPtr slot to SCAIMeshGrowCommand. The handle stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshGrowCommand ResolveMeshGrowCommand(NativeHandle16* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshGrowCommand ResolveMeshGrowCommand(MeshGrowPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -441,7 +441,7 @@ internal partial class Module1
     /// Same body as ResolveMeshGrowCommand.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshGrowCommand LookupMeshGrowCommand(NativeHandle16* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshGrowCommand LookupMeshGrowCommand(MeshGrowPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -449,11 +449,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle16 slot.
+    /// Frees and zeroes a MeshGrowPtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseMeshGrowPtr(NativeHandle16* i)
+    internal static unsafe void ReleaseMeshGrowPtr(MeshGrowPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -462,10 +462,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle12 slot to SCAIFixDimensionCheckCommand. The handle stays allocated.
+    /// Resolves a FixDimensionCheckPtr slot to SCAIFixDimensionCheckCommand. The handle stays
+    /// allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIFixDimensionCheckCommand ResolveFixDimensionCheckCommand(NativeHandle12* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIFixDimensionCheckCommand ResolveFixDimensionCheckCommand(FixDimensionCheckPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -476,7 +477,7 @@ internal partial class Module1
     /// Same body as ResolveFixDimensionCheckCommand.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIFixDimensionCheckCommand LookupFixDimensionCheckCommand(NativeHandle12* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIFixDimensionCheckCommand LookupFixDimensionCheckCommand(FixDimensionCheckPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -484,11 +485,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle12 slot.
+    /// Frees and zeroes a FixDimensionCheckPtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseFixDimensionCheckPtr(NativeHandle12* i)
+    internal static unsafe void ReleaseFixDimensionCheckPtr(FixDimensionCheckPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -604,11 +605,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle01 slot to SCAIElementQualityExecuteCommand. The handle stays
-    /// allocated.
+    /// Resolves an ElementQualityExecutePtr slot to SCAIElementQualityExecuteCommand. The handle
+    /// stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIElementQualityExecuteCommand ResolveElementQualityExecuteCommand(NativeHandle01* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIElementQualityExecuteCommand ResolveElementQualityExecuteCommand(ElementQualityExecutePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -619,7 +620,7 @@ internal partial class Module1
     /// Same body as ResolveElementQualityExecuteCommand.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIElementQualityExecuteCommand LookupElementQualityExecuteCommand(NativeHandle01* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIElementQualityExecuteCommand LookupElementQualityExecuteCommand(ElementQualityExecutePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -627,11 +628,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle01 slot.
+    /// Frees and zeroes an ElementQualityExecutePtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseElementQualityExecutePtr(NativeHandle01* i)
+    internal static unsafe void ReleaseElementQualityExecutePtr(ElementQualityExecutePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -640,10 +641,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle22 slot to SCAIMeshShowHideCommand. The handle stays allocated.
+    /// Resolves a MeshShowHidePtr slot to SCAIMeshShowHideCommand. The handle stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshShowHideCommand ResolveMeshShowHideCommand(NativeHandle22* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshShowHideCommand ResolveMeshShowHideCommand(MeshShowHidePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -654,7 +655,7 @@ internal partial class Module1
     /// Same body as ResolveMeshShowHideCommand.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshShowHideCommand LookupMeshShowHideCommand(NativeHandle22* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshShowHideCommand LookupMeshShowHideCommand(MeshShowHidePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -662,11 +663,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle22 slot.
+    /// Frees and zeroes a MeshShowHidePtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseMeshShowHidePtr(NativeHandle22* i)
+    internal static unsafe void ReleaseMeshShowHidePtr(MeshShowHidePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -675,10 +676,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle19 slot to SCAIMeshRenderingStyleCommand. The handle stays allocated.
+    /// Resolves a MeshRenderingStylePtr slot to SCAIMeshRenderingStyleCommand. The handle stays
+    /// allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshRenderingStyleCommand ResolveMeshRenderingStyleCommand(NativeHandle19* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshRenderingStyleCommand ResolveMeshRenderingStyleCommand(MeshRenderingStylePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -689,7 +691,7 @@ internal partial class Module1
     /// Same body as ResolveMeshRenderingStyleCommand.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshRenderingStyleCommand LookupMeshRenderingStyleCommand(NativeHandle19* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshRenderingStyleCommand LookupMeshRenderingStyleCommand(MeshRenderingStylePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -697,11 +699,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle19 slot.
+    /// Frees and zeroes a MeshRenderingStylePtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseMeshRenderingStylePtr(NativeHandle19* i)
+    internal static unsafe void ReleaseMeshRenderingStylePtr(MeshRenderingStylePtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -710,10 +712,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle24 slot to SCAINodeAlignCommands. The handle stays allocated.
+    /// Resolves a NodeAlignCommandsPtr slot to SCAINodeAlignCommands. The handle stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAINodeAlignCommands ResolveNodeAlignCommands(NativeHandle24* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAINodeAlignCommands ResolveNodeAlignCommands(NodeAlignCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -724,7 +726,7 @@ internal partial class Module1
     /// Same body as ResolveNodeAlignCommands.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAINodeAlignCommands LookupNodeAlignCommands(NativeHandle24* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAINodeAlignCommands LookupNodeAlignCommands(NodeAlignCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -732,11 +734,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle24 slot.
+    /// Frees and zeroes a NodeAlignCommandsPtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseNodeAlignCommandsPtr(NativeHandle24* i)
+    internal static unsafe void ReleaseNodeAlignCommandsPtr(NodeAlignCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -781,10 +783,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle17 slot to SCAIMeshNodesCommands. The handle stays allocated.
+    /// Resolves a MeshNodesCommandsPtr slot to SCAIMeshNodesCommands. The handle stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshNodesCommands ResolveMeshNodesCommands(NativeHandle17* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshNodesCommands ResolveMeshNodesCommands(MeshNodesCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -795,7 +797,7 @@ internal partial class Module1
     /// Same body as ResolveMeshNodesCommands.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshNodesCommands LookupMeshNodesCommands(NativeHandle17* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshNodesCommands LookupMeshNodesCommands(MeshNodesCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -803,11 +805,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle17 slot.
+    /// Frees and zeroes a MeshNodesCommandsPtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseMeshNodesCommandsPtr(NativeHandle17* i)
+    internal static unsafe void ReleaseMeshNodesCommandsPtr(MeshNodesCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -816,10 +818,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle10 slot to SCAIFeatureMeshOptionCommands. The handle stays allocated.
+    /// Resolves a FeatureMeshOptionCommandsPtr slot to SCAIFeatureMeshOptionCommands. The handle
+    /// stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIFeatureMeshOptionCommands ResolveFeatureMeshOptionCommands(NativeHandle10* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIFeatureMeshOptionCommands ResolveFeatureMeshOptionCommands(FeatureMeshOptionCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -830,7 +833,7 @@ internal partial class Module1
     /// Same body as ResolveFeatureMeshOptionCommands.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIFeatureMeshOptionCommands LookupFeatureMeshOptionCommands(NativeHandle10* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIFeatureMeshOptionCommands LookupFeatureMeshOptionCommands(FeatureMeshOptionCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -838,11 +841,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle10 slot.
+    /// Frees and zeroes a FeatureMeshOptionCommandsPtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseFeatureMeshOptionCommandsPtr(NativeHandle10* i)
+    internal static unsafe void ReleaseFeatureMeshOptionCommandsPtr(FeatureMeshOptionCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -851,10 +854,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle20 slot to SCAIMeshSeedsCommands. The handle stays allocated.
+    /// Resolves a MeshSeedsCommandsPtr slot to SCAIMeshSeedsCommands. The handle stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshSeedsCommands ResolveMeshSeedsCommands(NativeHandle20* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshSeedsCommands ResolveMeshSeedsCommands(MeshSeedsCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -865,7 +868,7 @@ internal partial class Module1
     /// Same body as ResolveMeshSeedsCommands.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshSeedsCommands LookupMeshSeedsCommands(NativeHandle20* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAIMeshSeedsCommands LookupMeshSeedsCommands(MeshSeedsCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -873,11 +876,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle20 slot.
+    /// Frees and zeroes a MeshSeedsCommandsPtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseMeshSeedsCommandsPtr(NativeHandle20* i)
+    internal static unsafe void ReleaseMeshSeedsCommandsPtr(MeshSeedsCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -886,10 +889,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle26 slot to SCAINodeMergeCommands. The handle stays allocated.
+    /// Resolves a NodeMergeCommandsPtr slot to SCAINodeMergeCommands. The handle stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAINodeMergeCommands ResolveNodeMergeCommands(NativeHandle26* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAINodeMergeCommands ResolveNodeMergeCommands(NodeMergeCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -900,7 +903,7 @@ internal partial class Module1
     /// Same body as ResolveNodeMergeCommands.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAINodeMergeCommands LookupNodeMergeCommands(NativeHandle26* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAINodeMergeCommands LookupNodeMergeCommands(NodeMergeCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -908,11 +911,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle26 slot.
+    /// Frees and zeroes a NodeMergeCommandsPtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseNodeMergeCommandsPtr(NativeHandle26* i)
+    internal static unsafe void ReleaseNodeMergeCommandsPtr(NodeMergeCommandsPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -921,10 +924,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resolves a NativeHandle28 slot to SCAINodeMoveCommand. The handle stays allocated.
+    /// Resolves a NodeMoveCommandPtr slot to SCAINodeMoveCommand. The handle stays allocated.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAINodeMoveCommand ResolveNodeMoveCommand(NativeHandle28* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAINodeMoveCommand ResolveNodeMoveCommand(NodeMoveCommandPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -935,7 +938,7 @@ internal partial class Module1
     /// Same body as ResolveNodeMoveCommand.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static unsafe global::msc.apex.plugin.fem.SCAINodeMoveCommand LookupNodeMoveCommand(NativeHandle28* i)
+    internal static unsafe global::msc.apex.plugin.fem.SCAINodeMoveCommand LookupNodeMoveCommand(NodeMoveCommandPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;
@@ -943,11 +946,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Frees and zeroes a NativeHandle28 slot.
+    /// Frees and zeroes a NodeMoveCommandPtr slot.
     /// </summary>
     [global::System.Diagnostics.DebuggerStepThrough]
     [global::System.Security.SecurityCritical]
-    internal static unsafe void ReleaseNodeMoveCommandPtr(NativeHandle28* i)
+    internal static unsafe void ReleaseNodeMoveCommandPtr(NodeMoveCommandPtr* i)
     {
         var h = new global::System.IntPtr(*(long*)i);
         var g = (global::System.Runtime.InteropServices.GCHandle)h;

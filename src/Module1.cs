@@ -1207,7 +1207,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static msc.apex.plugin.fem.SCAIMQCWrapper ResolveMeshQualityWrapper(NativeHandle13* i)
+    internal unsafe static msc.apex.plugin.fem.SCAIMQCWrapper ResolveMeshQualityWrapper(MeshQualityHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;
@@ -1215,7 +1215,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static msc.apex.plugin.fem.SCAIMQCWrapper ResolveMeshQualityWrapperAlt(NativeHandle13* i)
+    internal unsafe static msc.apex.plugin.fem.SCAIMQCWrapper ResolveMeshQualityWrapperAlt(MeshQualityHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;
@@ -1224,7 +1224,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FreeMeshQualityHandle(NativeHandle13* i)
+    internal unsafe static void FreeMeshQualityHandle(MeshQualityHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;
@@ -1233,7 +1233,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static msc.apex.plugin.fem.SCAISnapFinder ResolveSnapFinder(NativeHandle32* i)
+    internal unsafe static msc.apex.plugin.fem.SCAISnapFinder ResolveSnapFinder(SnapFinderHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;
@@ -1241,7 +1241,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static msc.apex.plugin.fem.SCAISnapFinder ResolveSnapFinderAlt(NativeHandle32* i)
+    internal unsafe static msc.apex.plugin.fem.SCAISnapFinder ResolveSnapFinderAlt(SnapFinderHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;
@@ -1250,7 +1250,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FreeSnapFinderHandle(NativeHandle32* i)
+    internal unsafe static void FreeSnapFinderHandle(SnapFinderHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;
@@ -1259,7 +1259,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static msc.apex.plugin.fem.SCAIFEMeshWrapper ResolveFEMeshWrapper(NativeHandle09* i)
+    internal unsafe static msc.apex.plugin.fem.SCAIFEMeshWrapper ResolveFEMeshWrapper(FEMeshHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;
@@ -1267,7 +1267,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static msc.apex.plugin.fem.SCAIFEMeshWrapper ResolveFEMeshWrapperAlt(NativeHandle09* i)
+    internal unsafe static msc.apex.plugin.fem.SCAIFEMeshWrapper ResolveFEMeshWrapperAlt(FEMeshHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;
@@ -1276,7 +1276,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FreeFEMeshHandle(NativeHandle09* i)
+    internal unsafe static void FreeFEMeshHandle(FEMeshHandle* i)
     {
         IntPtr target = new IntPtr(*(long*)i);
         GCHandle fromIntPtr = (GCHandle)target;

@@ -8,17 +8,17 @@ internal struct CompAccessHandle
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle13
+internal struct MeshQualityHandle
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle32
+internal struct SnapFinderHandle
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle09
+internal struct FEMeshHandle
 {
 }
 
@@ -38,7 +38,7 @@ internal struct CoreSetFeatureMeshOptionHandle
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle04
+internal struct ExecuteElementSplitPtr
 {
 }
 
@@ -88,17 +88,17 @@ internal struct CompareStatePtr
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle06
+internal struct ExportStatePtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle16
+internal struct MeshGrowPtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle12
+internal struct FixDimensionCheckPtr
 {
 }
 
@@ -118,22 +118,22 @@ internal struct ElementQualityEnhancePtr
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle01
+internal struct ElementQualityExecutePtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle22
+internal struct MeshShowHidePtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle19
+internal struct MeshRenderingStylePtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle24
+internal struct NodeAlignCommandsPtr
 {
 }
 
@@ -143,27 +143,27 @@ internal struct DynaElementSplitCommandsPtr
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle17
+internal struct MeshNodesCommandsPtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle10
+internal struct FeatureMeshOptionCommandsPtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle20
+internal struct MeshSeedsCommandsPtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle26
+internal struct NodeMergeCommandsPtr
 {
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct NativeHandle28
+internal struct NodeMoveCommandPtr
 {
 }
 

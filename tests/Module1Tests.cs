@@ -73,7 +73,7 @@ public unsafe class Module1Tests
     {
         SplitCommand command = new SplitCommand();
         CompAccessHandle access;
-        NativeHandle04 split;
+        ExecuteElementSplitPtr split;
         *(long*)&access = Root(command);
         *(long*)&split = Root(command);
 
@@ -89,7 +89,7 @@ public unsafe class Module1Tests
     public void ResolveThrowsOnAZeroSlotOrAnotherType()
     {
         CompAccessHandle* zero = stackalloc CompAccessHandle[1];
-        NativeHandle13* other = stackalloc NativeHandle13[1];
+        MeshQualityHandle* other = stackalloc MeshQualityHandle[1];
         *(long*)other = Root(new SplitCommand());
 
         Assert.Throws<InvalidOperationException>(() => Module1.ResolveCompAccess(zero));
