@@ -12,497 +12,497 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void RegisterExitHandler0012()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0012);
+        _atexit_m(&ExitHandler0012);
     }
 
     internal unsafe static void RegisterExitHandler0022()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0022);
+        _atexit_m(&ExitHandler0022);
     }
 
     internal unsafe static void RegisterExitHandler0032()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0032);
+        _atexit_m(&ExitHandler0032);
     }
 
     internal unsafe static void RegisterExitHandler0042()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0042);
+        _atexit_m(&ExitHandler0042);
     }
 
     internal unsafe static void RegisterExitHandler0052()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0052);
+        _atexit_m(&ExitHandler0052);
     }
 
     internal unsafe static void RegisterExitHandler0062()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0062);
+        _atexit_m(&ExitHandler0062);
     }
 
     internal unsafe static void RegisterExitHandler0072()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0072);
+        _atexit_m(&ExitHandler0072);
     }
 
     internal unsafe static void RegisterExitHandler0082()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0082);
+        _atexit_m(&ExitHandler0082);
     }
 
     internal unsafe static void RegisterExitHandler0092()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0092);
+        _atexit_m(&ExitHandler0092);
     }
 
     internal unsafe static void RegisterExitHandler0102()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0102);
+        _atexit_m(&ExitHandler0102);
     }
 
     internal unsafe static void RegisterExitHandler0112()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0112);
+        _atexit_m(&ExitHandler0112);
     }
 
     internal unsafe static void RegisterExitHandler0122()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0122);
+        _atexit_m(&ExitHandler0122);
     }
 
     internal unsafe static void RegisterExitHandler0132()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0132);
+        _atexit_m(&ExitHandler0132);
     }
 
     internal unsafe static void RegisterExitHandler0142()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0142);
+        _atexit_m(&ExitHandler0142);
     }
 
     internal unsafe static void RegisterExitHandler0152()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0152);
+        _atexit_m(&ExitHandler0152);
     }
 
     internal unsafe static void RegisterExitHandler0162()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0162);
+        _atexit_m(&ExitHandler0162);
     }
 
     internal unsafe static void RegisterExitHandler0172()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0172);
+        _atexit_m(&ExitHandler0172);
     }
 
     internal unsafe static void RegisterExitHandler0182()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0182);
+        _atexit_m(&ExitHandler0182);
     }
 
     internal unsafe static void RegisterExitHandler0192()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0192);
+        _atexit_m(&ExitHandler0192);
     }
 
     internal unsafe static void RegisterExitHandler0202()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0202);
+        _atexit_m(&ExitHandler0202);
     }
 
     internal unsafe static void RegisterExitHandler0212()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0212);
+        _atexit_m(&ExitHandler0212);
     }
 
     internal unsafe static void RegisterExitHandler0222()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0222);
+        _atexit_m(&ExitHandler0222);
     }
 
     internal unsafe static void RegisterExitHandler0232()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0232);
+        _atexit_m(&ExitHandler0232);
     }
 
     internal unsafe static void RegisterExitHandler0242()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0242);
+        _atexit_m(&ExitHandler0242);
     }
 
     internal unsafe static void RegisterExitHandler0252()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0252);
+        _atexit_m(&ExitHandler0252);
     }
 
     internal unsafe static void RegisterExitHandler0262()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0262);
+        _atexit_m(&ExitHandler0262);
     }
 
     internal unsafe static void RegisterExitHandler0272()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0272);
+        _atexit_m(&ExitHandler0272);
     }
 
     internal unsafe static void RegisterExitHandler0282()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0282);
+        _atexit_m(&ExitHandler0282);
     }
 
     internal unsafe static void RegisterExitHandler0292()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0292);
+        _atexit_m(&ExitHandler0292);
     }
 
     internal unsafe static void RegisterExitHandler0302()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0302);
+        _atexit_m(&ExitHandler0302);
     }
 
     internal unsafe static void RegisterExitHandler0312()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0312);
+        _atexit_m(&ExitHandler0312);
     }
 
     internal unsafe static void RegisterExitHandler0322()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0322);
+        _atexit_m(&ExitHandler0322);
     }
 
     internal unsafe static void RegisterExitHandler0332()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0332);
+        _atexit_m(&ExitHandler0332);
     }
 
     internal unsafe static void RegisterExitHandler0342()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0342);
+        _atexit_m(&ExitHandler0342);
     }
 
     internal unsafe static void RegisterExitHandler0352()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0352);
+        _atexit_m(&ExitHandler0352);
     }
 
     internal unsafe static void RegisterExitHandler0362()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0362);
+        _atexit_m(&ExitHandler0362);
     }
 
     internal unsafe static void RegisterExitHandler0372()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0372);
+        _atexit_m(&ExitHandler0372);
     }
 
     internal unsafe static void RegisterExitHandler0382()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0382);
+        _atexit_m(&ExitHandler0382);
     }
 
     internal unsafe static void RegisterExitHandler0392()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0392);
+        _atexit_m(&ExitHandler0392);
     }
 
     internal unsafe static void RegisterExitHandler0402()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0402);
+        _atexit_m(&ExitHandler0402);
     }
 
     internal unsafe static void RegisterExitHandler0412()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0412);
+        _atexit_m(&ExitHandler0412);
     }
 
     internal unsafe static void RegisterExitHandler0422()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0422);
+        _atexit_m(&ExitHandler0422);
     }
 
     internal unsafe static void RegisterExitHandler0432()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0432);
+        _atexit_m(&ExitHandler0432);
     }
 
     internal unsafe static void RegisterExitHandler0442()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0442);
+        _atexit_m(&ExitHandler0442);
     }
 
     internal unsafe static void RegisterExitHandler0452()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0452);
+        _atexit_m(&ExitHandler0452);
     }
 
     internal unsafe static void RegisterExitHandler0462()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0462);
+        _atexit_m(&ExitHandler0462);
     }
 
     internal unsafe static void RegisterExitHandler0472()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0472);
+        _atexit_m(&ExitHandler0472);
     }
 
     internal unsafe static void RegisterExitHandler0482()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0482);
+        _atexit_m(&ExitHandler0482);
     }
 
     internal unsafe static void RegisterExitHandler0492()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0492);
+        _atexit_m(&ExitHandler0492);
     }
 
     internal unsafe static void RegisterExitHandler0502()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0502);
+        _atexit_m(&ExitHandler0502);
     }
 
     internal unsafe static void RegisterExitHandler0512()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0512);
+        _atexit_m(&ExitHandler0512);
     }
 
     internal unsafe static void RegisterExitHandler0522()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0522);
+        _atexit_m(&ExitHandler0522);
     }
 
     internal unsafe static void RegisterExitHandler0532()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0532);
+        _atexit_m(&ExitHandler0532);
     }
 
     internal unsafe static void RegisterExitHandler0542()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0542);
+        _atexit_m(&ExitHandler0542);
     }
 
     internal unsafe static void RegisterExitHandler0552()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0552);
+        _atexit_m(&ExitHandler0552);
     }
 
     internal unsafe static void RegisterExitHandler0562()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0562);
+        _atexit_m(&ExitHandler0562);
     }
 
     internal unsafe static void RegisterExitHandler0572()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0572);
+        _atexit_m(&ExitHandler0572);
     }
 
     internal unsafe static void RegisterExitHandler0582()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0582);
+        _atexit_m(&ExitHandler0582);
     }
 
     internal unsafe static void RegisterExitHandler0592()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0592);
+        _atexit_m(&ExitHandler0592);
     }
 
     internal unsafe static void RegisterExitHandler0602()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0602);
+        _atexit_m(&ExitHandler0602);
     }
 
     internal unsafe static void RegisterExitHandler0612()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0612);
+        _atexit_m(&ExitHandler0612);
     }
 
     internal unsafe static void RegisterExitHandler0622()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0622);
+        _atexit_m(&ExitHandler0622);
     }
 
     internal unsafe static void RegisterExitHandler0632()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0632);
+        _atexit_m(&ExitHandler0632);
     }
 
     internal unsafe static void RegisterExitHandler0642()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0642);
+        _atexit_m(&ExitHandler0642);
     }
 
     internal unsafe static void RegisterExitHandler0652()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0652);
+        _atexit_m(&ExitHandler0652);
     }
 
     internal unsafe static void RegisterExitHandler0662()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0662);
+        _atexit_m(&ExitHandler0662);
     }
 
     internal unsafe static void RegisterExitHandler0672()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0672);
+        _atexit_m(&ExitHandler0672);
     }
 
     internal unsafe static void RegisterExitHandler0682()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0682);
+        _atexit_m(&ExitHandler0682);
     }
 
     internal unsafe static void RegisterExitHandler0692()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0692);
+        _atexit_m(&ExitHandler0692);
     }
 
     internal unsafe static void RegisterExitHandler0702()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0702);
+        _atexit_m(&ExitHandler0702);
     }
 
     internal unsafe static void RegisterExitHandler0712()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0712);
+        _atexit_m(&ExitHandler0712);
     }
 
     internal unsafe static void RegisterExitHandler0722()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0722);
+        _atexit_m(&ExitHandler0722);
     }
 
     internal unsafe static void RegisterExitHandler0732()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0732);
+        _atexit_m(&ExitHandler0732);
     }
 
     internal unsafe static void RegisterExitHandler0742()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0742);
+        _atexit_m(&ExitHandler0742);
     }
 
     internal unsafe static void RegisterExitHandler0752()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0752);
+        _atexit_m(&ExitHandler0752);
     }
 
     internal unsafe static void RegisterExitHandler0762()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0762);
+        _atexit_m(&ExitHandler0762);
     }
 
     internal unsafe static void RegisterExitHandler0772()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0772);
+        _atexit_m(&ExitHandler0772);
     }
 
     internal unsafe static void RegisterExitHandler0782()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0782);
+        _atexit_m(&ExitHandler0782);
     }
 
     internal unsafe static void RegisterExitHandler0792()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0792);
+        _atexit_m(&ExitHandler0792);
     }
 
     internal unsafe static void RegisterExitHandler0802()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0802);
+        _atexit_m(&ExitHandler0802);
     }
 
     internal unsafe static void RegisterExitHandler0812()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0812);
+        _atexit_m(&ExitHandler0812);
     }
 
     internal unsafe static void RegisterExitHandler0822()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0822);
+        _atexit_m(&ExitHandler0822);
     }
 
     internal unsafe static void RegisterExitHandler0832()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0832);
+        _atexit_m(&ExitHandler0832);
     }
 
     internal unsafe static void RegisterExitHandler0842()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0842);
+        _atexit_m(&ExitHandler0842);
     }
 
     internal unsafe static void RegisterExitHandler0852()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0852);
+        _atexit_m(&ExitHandler0852);
     }
 
     internal unsafe static void RegisterExitHandler0862()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0862);
+        _atexit_m(&ExitHandler0862);
     }
 
     internal unsafe static void RegisterExitHandler0872()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0872);
+        _atexit_m(&ExitHandler0872);
     }
 
     internal unsafe static void RegisterExitHandler0882()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0882);
+        _atexit_m(&ExitHandler0882);
     }
 
     internal unsafe static void RegisterExitHandler0892()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0892);
+        _atexit_m(&ExitHandler0892);
     }
 
     internal unsafe static void RegisterExitHandler0902()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0902);
+        _atexit_m(&ExitHandler0902);
     }
 
     internal unsafe static void RegisterExitHandler0912()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0912);
+        _atexit_m(&ExitHandler0912);
     }
 
     internal unsafe static void RegisterExitHandler0922()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0922);
+        _atexit_m(&ExitHandler0922);
     }
 
     internal unsafe static void RegisterExitHandler0932()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0932);
+        _atexit_m(&ExitHandler0932);
     }
 
     internal unsafe static void RegisterExitHandler0942()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0942);
+        _atexit_m(&ExitHandler0942);
     }
 
     internal unsafe static void RegisterExitHandler0952()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0952);
+        _atexit_m(&ExitHandler0952);
     }
 
     internal unsafe static void RegisterExitHandler0962()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0962);
+        _atexit_m(&ExitHandler0962);
     }
 
     internal unsafe static void RegisterExitHandler0972()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0972);
+        _atexit_m(&ExitHandler0972);
     }
 
     internal unsafe static void RegisterExitHandler0982()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0982);
+        _atexit_m(&ExitHandler0982);
     }
 
     internal unsafe static void RegisterExitHandler0992()
     {
-        _atexit_m((delegate*<void>)&ExitHandler0992);
+        _atexit_m(&ExitHandler0992);
     }
 
     /// <summary>
@@ -511,482 +511,482 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void RegisterExitHandler1003()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1003);
+        _atexit_m(&ExitHandler1003);
     }
 
     internal unsafe static void RegisterExitHandler1013()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1013);
+        _atexit_m(&ExitHandler1013);
     }
 
     internal unsafe static void RegisterExitHandler1023()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1023);
+        _atexit_m(&ExitHandler1023);
     }
 
     internal unsafe static void RegisterExitHandler1033()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1033);
+        _atexit_m(&ExitHandler1033);
     }
 
     internal unsafe static void RegisterExitHandler1043()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1043);
+        _atexit_m(&ExitHandler1043);
     }
 
     internal unsafe static void RegisterExitHandler1053()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1053);
+        _atexit_m(&ExitHandler1053);
     }
 
     internal unsafe static void RegisterExitHandler1063()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1063);
+        _atexit_m(&ExitHandler1063);
     }
 
     internal unsafe static void RegisterExitHandler1073()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1073);
+        _atexit_m(&ExitHandler1073);
     }
 
     internal unsafe static void RegisterExitHandler1083()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1083);
+        _atexit_m(&ExitHandler1083);
     }
 
     internal unsafe static void RegisterExitHandler1093()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1093);
+        _atexit_m(&ExitHandler1093);
     }
 
     internal unsafe static void RegisterExitHandler1103()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1103);
+        _atexit_m(&ExitHandler1103);
     }
 
     internal unsafe static void RegisterExitHandler1113()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1113);
+        _atexit_m(&ExitHandler1113);
     }
 
     internal unsafe static void RegisterExitHandler1123()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1123);
+        _atexit_m(&ExitHandler1123);
     }
 
     internal unsafe static void RegisterExitHandler1133()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1133);
+        _atexit_m(&ExitHandler1133);
     }
 
     internal unsafe static void RegisterExitHandler1143()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1143);
+        _atexit_m(&ExitHandler1143);
     }
 
     internal unsafe static void RegisterExitHandler1153()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1153);
+        _atexit_m(&ExitHandler1153);
     }
 
     internal unsafe static void RegisterExitHandler1163()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1163);
+        _atexit_m(&ExitHandler1163);
     }
 
     internal unsafe static void RegisterExitHandler1173()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1173);
+        _atexit_m(&ExitHandler1173);
     }
 
     internal unsafe static void RegisterExitHandler1183()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1183);
+        _atexit_m(&ExitHandler1183);
     }
 
     internal unsafe static void RegisterExitHandler1193()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1193);
+        _atexit_m(&ExitHandler1193);
     }
 
     internal unsafe static void RegisterExitHandler1203()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1203);
+        _atexit_m(&ExitHandler1203);
     }
 
     internal unsafe static void RegisterExitHandler1213()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1213);
+        _atexit_m(&ExitHandler1213);
     }
 
     internal unsafe static void RegisterExitHandler1223()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1223);
+        _atexit_m(&ExitHandler1223);
     }
 
     internal unsafe static void RegisterExitHandler1233()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1233);
+        _atexit_m(&ExitHandler1233);
     }
 
     internal unsafe static void RegisterExitHandler1243()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1243);
+        _atexit_m(&ExitHandler1243);
     }
 
     internal unsafe static void RegisterExitHandler1253()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1253);
+        _atexit_m(&ExitHandler1253);
     }
 
     internal unsafe static void RegisterExitHandler1263()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1263);
+        _atexit_m(&ExitHandler1263);
     }
 
     internal unsafe static void RegisterExitHandler1273()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1273);
+        _atexit_m(&ExitHandler1273);
     }
 
     internal unsafe static void RegisterExitHandler1283()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1283);
+        _atexit_m(&ExitHandler1283);
     }
 
     internal unsafe static void RegisterExitHandler1293()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1293);
+        _atexit_m(&ExitHandler1293);
     }
 
     internal unsafe static void RegisterExitHandler1303()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1303);
+        _atexit_m(&ExitHandler1303);
     }
 
     internal unsafe static void RegisterExitHandler1313()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1313);
+        _atexit_m(&ExitHandler1313);
     }
 
     internal unsafe static void RegisterExitHandler1323()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1323);
+        _atexit_m(&ExitHandler1323);
     }
 
     internal unsafe static void RegisterExitHandler1333()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1333);
+        _atexit_m(&ExitHandler1333);
     }
 
     internal unsafe static void RegisterExitHandler1343()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1343);
+        _atexit_m(&ExitHandler1343);
     }
 
     internal unsafe static void RegisterExitHandler1353()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1353);
+        _atexit_m(&ExitHandler1353);
     }
 
     internal unsafe static void RegisterExitHandler1363()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1363);
+        _atexit_m(&ExitHandler1363);
     }
 
     internal unsafe static void RegisterExitHandler1373()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1373);
+        _atexit_m(&ExitHandler1373);
     }
 
     internal unsafe static void RegisterExitHandler1383()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1383);
+        _atexit_m(&ExitHandler1383);
     }
 
     internal unsafe static void RegisterExitHandler1393()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1393);
+        _atexit_m(&ExitHandler1393);
     }
 
     internal unsafe static void RegisterExitHandler1403()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1403);
+        _atexit_m(&ExitHandler1403);
     }
 
     internal unsafe static void RegisterExitHandler1413()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1413);
+        _atexit_m(&ExitHandler1413);
     }
 
     internal unsafe static void RegisterExitHandler1423()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1423);
+        _atexit_m(&ExitHandler1423);
     }
 
     internal unsafe static void RegisterExitHandler1433()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1433);
+        _atexit_m(&ExitHandler1433);
     }
 
     internal unsafe static void RegisterExitHandler1443()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1443);
+        _atexit_m(&ExitHandler1443);
     }
 
     internal unsafe static void RegisterExitHandler1453()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1453);
+        _atexit_m(&ExitHandler1453);
     }
 
     internal unsafe static void RegisterExitHandler1463()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1463);
+        _atexit_m(&ExitHandler1463);
     }
 
     internal unsafe static void RegisterExitHandler1473()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1473);
+        _atexit_m(&ExitHandler1473);
     }
 
     internal unsafe static void RegisterExitHandler1483()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1483);
+        _atexit_m(&ExitHandler1483);
     }
 
     internal unsafe static void RegisterExitHandler1493()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1493);
+        _atexit_m(&ExitHandler1493);
     }
 
     internal unsafe static void RegisterExitHandler1503()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1503);
+        _atexit_m(&ExitHandler1503);
     }
 
     internal unsafe static void RegisterExitHandler1513()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1513);
+        _atexit_m(&ExitHandler1513);
     }
 
     internal unsafe static void RegisterExitHandler1523()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1523);
+        _atexit_m(&ExitHandler1523);
     }
 
     internal unsafe static void RegisterExitHandler1533()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1533);
+        _atexit_m(&ExitHandler1533);
     }
 
     internal unsafe static void RegisterExitHandler1543()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1543);
+        _atexit_m(&ExitHandler1543);
     }
 
     internal unsafe static void RegisterExitHandler1553()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1553);
+        _atexit_m(&ExitHandler1553);
     }
 
     internal unsafe static void RegisterExitHandler1563()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1563);
+        _atexit_m(&ExitHandler1563);
     }
 
     internal unsafe static void RegisterExitHandler1573()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1573);
+        _atexit_m(&ExitHandler1573);
     }
 
     internal unsafe static void RegisterExitHandler1583()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1583);
+        _atexit_m(&ExitHandler1583);
     }
 
     internal unsafe static void RegisterExitHandler1593()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1593);
+        _atexit_m(&ExitHandler1593);
     }
 
     internal unsafe static void RegisterExitHandler1603()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1603);
+        _atexit_m(&ExitHandler1603);
     }
 
     internal unsafe static void RegisterExitHandler1613()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1613);
+        _atexit_m(&ExitHandler1613);
     }
 
     internal unsafe static void RegisterExitHandler1623()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1623);
+        _atexit_m(&ExitHandler1623);
     }
 
     internal unsafe static void RegisterExitHandler1633()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1633);
+        _atexit_m(&ExitHandler1633);
     }
 
     internal unsafe static void RegisterExitHandler1643()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1643);
+        _atexit_m(&ExitHandler1643);
     }
 
     internal unsafe static void RegisterExitHandler1653()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1653);
+        _atexit_m(&ExitHandler1653);
     }
 
     internal unsafe static void RegisterExitHandler1663()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1663);
+        _atexit_m(&ExitHandler1663);
     }
 
     internal unsafe static void RegisterExitHandler1673()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1673);
+        _atexit_m(&ExitHandler1673);
     }
 
     internal unsafe static void RegisterExitHandler1683()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1683);
+        _atexit_m(&ExitHandler1683);
     }
 
     internal unsafe static void RegisterExitHandler1693()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1693);
+        _atexit_m(&ExitHandler1693);
     }
 
     internal unsafe static void RegisterExitHandler1703()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1703);
+        _atexit_m(&ExitHandler1703);
     }
 
     internal unsafe static void RegisterExitHandler1713()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1713);
+        _atexit_m(&ExitHandler1713);
     }
 
     internal unsafe static void RegisterExitHandler1723()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1723);
+        _atexit_m(&ExitHandler1723);
     }
 
     internal unsafe static void RegisterExitHandler1733()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1733);
+        _atexit_m(&ExitHandler1733);
     }
 
     internal unsafe static void RegisterExitHandler1743()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1743);
+        _atexit_m(&ExitHandler1743);
     }
 
     internal unsafe static void RegisterExitHandler1753()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1753);
+        _atexit_m(&ExitHandler1753);
     }
 
     internal unsafe static void RegisterExitHandler1763()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1763);
+        _atexit_m(&ExitHandler1763);
     }
 
     internal unsafe static void RegisterExitHandler1773()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1773);
+        _atexit_m(&ExitHandler1773);
     }
 
     internal unsafe static void RegisterExitHandler1783()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1783);
+        _atexit_m(&ExitHandler1783);
     }
 
     internal unsafe static void RegisterExitHandler1793()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1793);
+        _atexit_m(&ExitHandler1793);
     }
 
     internal unsafe static void RegisterExitHandler1803()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1803);
+        _atexit_m(&ExitHandler1803);
     }
 
     internal unsafe static void RegisterExitHandler1813()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1813);
+        _atexit_m(&ExitHandler1813);
     }
 
     internal unsafe static void RegisterExitHandler1823()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1823);
+        _atexit_m(&ExitHandler1823);
     }
 
     internal unsafe static void RegisterExitHandler1833()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1833);
+        _atexit_m(&ExitHandler1833);
     }
 
     internal unsafe static void RegisterExitHandler1843()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1843);
+        _atexit_m(&ExitHandler1843);
     }
 
     internal unsafe static void RegisterExitHandler1853()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1853);
+        _atexit_m(&ExitHandler1853);
     }
 
     internal unsafe static void RegisterExitHandler1863()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1863);
+        _atexit_m(&ExitHandler1863);
     }
 
     internal unsafe static void RegisterExitHandler1873()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1873);
+        _atexit_m(&ExitHandler1873);
     }
 
     internal unsafe static void RegisterExitHandler1883()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1883);
+        _atexit_m(&ExitHandler1883);
     }
 
     internal unsafe static void RegisterExitHandler1893()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1893);
+        _atexit_m(&ExitHandler1893);
     }
 
     internal unsafe static void RegisterExitHandler1903()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1903);
+        _atexit_m(&ExitHandler1903);
     }
 
     internal unsafe static void RegisterExitHandler1913()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1913);
+        _atexit_m(&ExitHandler1913);
     }
 
     internal unsafe static void RegisterExitHandler1923()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1923);
+        _atexit_m(&ExitHandler1923);
     }
 
     internal unsafe static void RegisterExitHandler1933()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1933);
+        _atexit_m(&ExitHandler1933);
     }
 
     internal unsafe static void RegisterExitHandler1943()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1943);
+        _atexit_m(&ExitHandler1943);
     }
 
     internal unsafe static void RegisterExitHandler1953()
     {
-        _atexit_m((delegate*<void>)&ExitHandler1953);
+        _atexit_m(&ExitHandler1953);
     }
 
     /// <summary>
